@@ -1,0 +1,656 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using System.IO;
+using System.Diagnostics;
+using System.Reflection.Emit;
+using System.Resources;
+using Microsoft.Win32;
+
+using Aspose.Email.Storage.Pst;
+using Aspose.Email.Mapi;
+using Aspose.Email;
+
+
+using Aspose.Email.Storage;
+using Aspose.Email.Storage.Mbox;
+namespace PSTConverterWizard
+{
+    public partial class MainWindow : Form
+    {
+
+        /// <summary>
+        /// Creates one tree node and leaves it in trdMain for the caller. The first node ever added
+        /// becomes the root and is selected; later nodes go under treeNodes, which must then be
+        /// non-null.
+        /// </summary>
+        public void Add1(TreeNode treeNodes, string strSource, int iImage, int yImage)
+        {
+            // The label shows strSource followed by ":\", so it reads as a drive path only when
+            // strSource is a drive letter.
+            lblSource_Directory.Text = strSource + ":\\";
+            if (treeView1.Nodes.Count == 0)
+            {
+
+                trdMain = treeView1.Nodes.Add(strSource, strSource, iImage, yImage);
+                treeView1.SelectedNode = treeView1.Nodes[0];
+                treeView1.Focus();
+
+            }
+            else
+            {
+                if (blEmptyDir)
+                {
+                    // With blEmptyDir set, children of a level-1 node always use image 22 whatever
+                    // image was passed in.
+                    if (treeNodes.Level == 1)
+                    {
+                        trdMain = treeNodes.Nodes.Add(strSource, strSource, 22, 22);
+                    }
+                    else
+                    {
+
+
+                        trdMain = treeNodes.Nodes.Add(strSource, strSource, iImage, yImage);
+                    }
+
+                }
+                else
+                {
+                    trdMain = treeNodes.Nodes.Add(strSource, strSource, iImage, yImage);
+                }
+            }
+        }
+        /// <summary>
+        /// Fills the tree under parentNode by recursing into each subfolder it keeps. Any exception
+        /// is swallowed, so an unreadable folder just leaves that branch empty. Setting
+        /// blStopLoading ends the file and folder loops at the next check.
+        /// </summary>
+        private void LoadFolderTree(string strPath, TreeNode parentNode)
+        {
+            try
+            {
+                string strEntry = string.Empty;
+                TreeNode node;
+                // In basic mode only files ending in .mbox or .del become leaf nodes, and their
+                // Tag holds the full path.
+                if (rdbBasic.Checked)
+                {
+                    string[] files = Directory.GetFiles(strPath, "*.*", SearchOption.TopDirectoryOnly);
+                    for (int c = 0; c < files.Length; c++)
+                    {
+                        if (blStopLoading)
+                            break;
+                        strEntry = files[c];
+                        if (strEntry.ToLower().Contains("<skip-a>") || strEntry.ToLower().Contains("<skip-b>") || strEntry.ToLower().Contains("<skip-c>") || strEntry.ToLower().Contains("<skip-d>"))
+                            continue;
+
+                        string strName = string.Empty;
+                        // The name is taken after the last backslash; if there is none, strName
+                        // stays empty and the extension test fails, so the file is skipped.
+                        int indx = strEntry.ToString().LastIndexOf("\\");
+                        if (indx != -1)
+                        {
+                            strName = strEntry.ToString().Substring(indx + 1);
+                        }
+                        if (strName.ToLower().EndsWith(".mbox") || strName.ToLower().EndsWith(".del"))
+                        {
+                            // Add1 stores the node it creates in trdMain, so reading trdMain right
+                            // after the Invoke returns is how this worker thread gets hold of the
+                            // new node; Invoke blocks until Add1 has run on the UI thread.
+                            treeView1.Invoke(new Add(Add1), new object[] { parentNode, strName, 23, 23 });
+                            node = trdMain;
+                            node.Tag = strEntry;
+                        }
+                    }
+                }
+
+                strEntry = string.Empty;
+                string[] directories = Directory.GetDirectories(strPath, "*.*", SearchOption.TopDirectoryOnly);
+                for (int c = 0; c < directories.Length; c++)
+                {
+                    try
+                    {
+                        if (blStopLoading)
+                            break;
+                        strEntry = directories[c];
+                        try
+                        {
+                            if (strEntry.IndexOf("<dir-a>", 0) != -1 || strEntry.IndexOf("<dir-b>", 0) != -1 || strEntry.IndexOf("<dir-c>", 0) != -1 || strEntry.IndexOf("<dir-d>", 0) != -1)
+                                continue;
+                        }
+                        catch { }
+
+                        string strName = string.Empty;
+                        try
+                        {
+                            int indx = strEntry.ToString().LastIndexOf("\\");
+                            if (indx != -1)
+                            {
+                                strName = strEntry.ToString().Substring(indx + 1);
+                            }
+                        }
+                        catch { }
+
+                        if (rdbBasic.Checked)
+                        {
+                            // Searching with AllDirectories walks the whole subtree for every
+                            // folder, and again at each level of the recursion, so deep trees are
+                            // scanned many times over.
+                            string[] subFiles = Directory.GetFiles(strEntry, "*.*", SearchOption.AllDirectories);
+                            if (subFiles.Length > 0)
+                            {
+                                bool hasMbox = false;
+                                for (int j = 0; j < subFiles.Length; j++)
+                                {
+                                    if (blStopLoading)
+                                        break;
+                                    string strFile = subFiles[j];
+                                    if (strFile.ToLower().EndsWith(".mbox") || strFile.ToLower().EndsWith(".del"))
+                                    {
+                                        hasMbox = true;
+                                        break;
+                                    }
+                                }
+                                // A folder is shown only when some file at any depth below it ends
+                                // in .mbox or .del, so branches with no mailbox files never
+                                // appear.
+                                if (hasMbox)
+                                {
+                                    treeView1.Invoke(new Add(Add1), new object[] { parentNode, strName, 6, 6 });
+                                    node = trdMain;
+                                    node.Tag = strEntry;
+                                    LoadFolderTree(strEntry, node);
+                                }
+                            }
+                        }
+                        else
+                        {
+                            // In the other mode any folder holding at least one file at any depth
+                            // is shown; the name only chooses the icon.
+                            string[] subFiles = Directory.GetFiles(strEntry, "*.*", SearchOption.AllDirectories);
+                            if (subFiles.Length > 0)
+                            {
+                                int iImage = 6;
+                                // The checks run in order and use Contains, so the first match
+                                // wins; a name such as "x.msg.eml" gets image 3, not 2.
+                                if (strName.ToLower().Trim().Contains(".mbox") || strName.ToLower().Trim().Contains(".pst") || strName.ToLower().Trim().Contains(@"/.") || strName.ToLower().Trim().Contains("nsf") || strName.ToLower().Trim().Contains("tgz") || strName.ToLower().Trim().Contains("eml") || strName.ToLower().Trim().Contains("<type-a>"))
+                                {
+                                    iImage = 3;
+                                }
+                                else if (strName.ToLower().Trim().Contains("msg") || strName.ToLower().Trim().Contains("mbx") || strName.ToLower().EndsWith("<ext-9>"))
+                                {
+                                    iImage = 2;
+                                }
+                                else if (strName.ToLower().Trim().Contains("<type-b>"))
+                                {
+                                    iImage = 4;
+                                }
+                                else if (strName.ToLower().Trim().Contains("<type-c>"))
+                                {
+                                    iImage = 5;
+                                }
+                                else if (strName.ToLower().Trim().Contains("<type-d>"))
+                                {
+                                    iImage = 8;
+                                }
+                                else if (strName.ToLower().Trim().Contains("<type-e>") || strName.ToLower().Trim().Contains("<type-f>"))
+                                {
+                                    iImage = 17;
+                                }
+                                else if (strName.ToLower().Trim().Contains("<ext-11>"))
+                                {
+                                    iImage = 13;
+                                }
+                                else if (strName.ToLower().Trim().Contains("<ext-10>"))
+                                {
+                                    iImage = 18;
+                                }
+
+                                // A folder whose name could not be taken after a backslash is left
+                                // out along with its whole subtree.
+                                if (strName.Length > 0)
+                                {
+                                    string strDisplayName = strName;
+                                    trimFileNameUkr(ref strDisplayName);
+                                    treeView1.Invoke(new Add(Add1), new object[] { parentNode, strDisplayName, iImage, iImage });
+                                    node = trdMain;
+                                    // In this mode Tag holds the bare folder name, not the full
+                                    // path as in basic mode, so code reading Tag must allow for
+                                    // both.
+                                    node.Tag = strName;
+                                    LoadFolderTree(strEntry, node);
+                                }
+                            }
+                        }
+                    }
+                    catch { }
+                }
+            }
+            catch { }
+        }
+        /// <summary>
+        /// Converts every entry in srcMboxFiles in turn. For each one it rebuilds the
+        /// source-relative folder chain under the output folder, then hands off to
+        /// ReadFolderStructure. A failure on one file is swallowed and the loop goes on to the
+        /// next.
+        /// </summary>
+        private void Start()
+        {
+            try
+            {
+                string strReport;
+                string strSaveAs = string.Empty;
+                bool blMbox = false;
+                // Relative paths are cut at iLength + 1, so each source file path must start with
+                // strSourceDirectory followed by a backslash.
+                int iLength = strSourceDirectory.Length;
+                for (int i = 0; i < srcMboxFiles.Count; i++)
+                {
+                    try
+                    {
+
+                        // Cancelling does not break the loop; each later file is still visited but
+                        // skipped.
+                        if (!blCancelConversion)
+                        {
+
+                            string strMboxName = string.Empty;
+                            int indx = srcMboxFiles[i].ToString().LastIndexOf("\\");
+                            if (indx != -1)
+                            {
+                                strMboxName = srcMboxFiles[i].ToString().Substring(indx + 1);
+                                indx = strMboxName.ToString().LastIndexOf(".");
+                                if (indx != -1)
+                                    strMboxName = strMboxName.ToString().Substring(0, indx);
+
+                            }
+
+
+
+
+                            string strFolderName = string.Empty;
+                            string strMBOX_DirName = string.Empty;
+                            #region Source Path
+                            indx = strSourceDirectory.ToString().LastIndexOf("\\");
+                            if (indx != -1)
+                            {
+                                strMBOX_DirName = strSourceDirectory.ToString().Substring(indx + 1);
+                                strFolderName = strMBOX_DirName;
+                                try
+                                {
+                                    // The output root is textBox5 plus the last segment of the
+                                    // source folder. For example source "C:\Mail\Inbox" with
+                                    // output "D:\Out" gives "D:\Out\Inbox\".
+                                    strFolderName = textBox5.Text + "\\" + strFolderName + @"\";
+
+                                    if (!Directory.Exists(strFolderName))
+                                    {
+                                        DirectoryInfo di = Directory.CreateDirectory(strFolderName);
+                                        fileToGetSize = textBox5.Text + "\\" + strMBOX_DirName;
+                                        // File.Create returns an open stream that is never closed
+                                        // here, so the empty file created at fileToGetSize stays
+                                        // locked until that stream is finalized.
+                                        System.IO.File.Create(fileToGetSize);
+
+
+                                    }
+                                }
+                                catch { }
+
+                            }
+                            else
+                            {
+                                strFolderName = textBox5.Text;
+                            }
+
+                            #endregion
+
+                            string strTemp = string.Empty;
+
+                            #region Local Path
+                            try
+                            {
+                                // If the path is shorter than the source prefix, Substring throws
+                                // and strTemp becomes empty; the loop below then finds no
+                                // backslash and adds no folders.
+                                strTemp = srcMboxFiles[i].ToString().Substring(iLength + 1);
+                                if (strTemp.Length > 5)
+                                {
+                                    // The "[Sub]" check looks at the last five characters only,
+                                    // but Replace then removes every occurrence in the string.
+                                    string strLast = strTemp.Substring(strTemp.Length - 5, 5);
+                                    if (strLast == @"[Sub]")
+                                        strTemp = strTemp.Replace(@"[Sub]", "");
+                                }
+                            }
+                            catch
+                            {
+                                strTemp = string.Empty;
+                            }
+
+                            #endregion
+
+                            #region GetVal
+                            bool hasRename = false;
+                            bool hasDel = false;
+                            if (rdbBasic.Checked)
+                            {
+                                if (srcMboxFiles[i].ToString().ToLower().EndsWith(".mbox"))
+                                {
+                                    hasRename = true;
+                                }
+                                else if (srcMboxFiles[i].ToString().ToLower().EndsWith(".del"))
+                                {
+                                    hasDel = true;
+                                }
+
+                            }
+                            #endregion
+
+                            indx = strSourceDirectory.ToString().LastIndexOf("\\");
+                            if (indx != -1)
+                            {
+                                // This loop peels off one leading segment per pass. Each segment
+                                // becomes a subfolder, and the last segment becomes one too when
+                                // it has a listed ending or basic mode matched it. The outer
+                                // LastIndexOf only decides whether the loop runs; inside it, indx
+                                // tracks strTemp.
+                                while (indx != -1)
+                                {
+                                    indx = strTemp.IndexOf("\\");
+                                    if (indx != -1)//Directory
+                                    {
+                                        string strDirName = strTemp.Substring(0, indx);
+                                        trimFileNameUkr(ref strDirName);
+
+                                        bool bDirExists = Directory.Exists(@strFolderName + "\\" + strDirName);
+                                        if (!bDirExists)
+                                        {
+                                            string pathString1 = strFolderName + @"\" + strDirName;
+
+                                            strFolderName = strFolderName + @"\" + strDirName + @"\";
+
+                                            // A new MboxrdStorageWriter is opened on a file path
+                                            // beside each newly created folder, with the same name
+                                            // as the folder. Any previous writer is disposed
+                                            // first, so at most one stays open at a time.
+                                            DirectoryInfo di = Directory.CreateDirectory(strFolderName);
+                                            fileToGetSize = pathString1;
+                                            if (!File.Exists(fileToGetSize))
+                                            {
+                                                if (mbxWriter != null)
+                                                {
+                                                    mbxWriter.Dispose();
+                                                    mbxWriter = null;
+                                                }
+                                                mbxWriter = new MboxrdStorageWriter(fileToGetSize, false);
+                                            }
+                                        }
+                                        else
+                                            strFolderName = strFolderName + @"\" + strDirName;
+                                        strTemp = strTemp.Remove(0, indx + 1);
+                                    }
+                                    else
+                                    {
+                                        if (strTemp.ToLower().EndsWith(".mbox") || strTemp.ToLower().EndsWith(".pst") || strTemp.ToLower().EndsWith(@"/.") || strTemp.ToLower().EndsWith("nsf") || strTemp.ToLower().EndsWith("eml") || (strTemp.ToLower().EndsWith("tgz")) || (strTemp.ToLower().EndsWith("msg") || strTemp.ToLower().EndsWith("mbx")) || strTemp.ToLower().EndsWith("<ext-9>") || strTemp.ToLower().EndsWith("<ext-10>") || strTemp.ToLower().EndsWith("<ext-11>") || hasDel || hasRename)
+                                        {
+                                            string strDirName = strTemp;
+
+                                            bool bDirExists = Directory.Exists(@strFolderName + "\\" + strDirName);
+                                            if (!bDirExists)
+                                            {
+                                                string pathString1 = strFolderName + @"\" + strDirName;
+
+                                                strFolderName = strFolderName + @"\" + strDirName + @"\";
+
+                                                DirectoryInfo di = Directory.CreateDirectory(strFolderName);
+                                                fileToGetSize = pathString1;
+                                                if (!File.Exists(fileToGetSize))
+                                                {
+                                                    if (mbxWriter != null)
+                                                    {
+                                                        mbxWriter.Dispose();
+                                                        mbxWriter = null;
+                                                    }
+                                                    mbxWriter = new MboxrdStorageWriter(fileToGetSize, false);
+                                                }
+                                            }
+                                            else
+                                                strFolderName = strFolderName + @"\" + strDirName;
+                                        }
+                                        break;
+                                    }
+                                }
+                            }
+
+                            #region WalkDirectoryTree
+                            ReadFolderStructure(i, 12, null, null, null, strFolderName, srcMboxFiles[i].ToString(), "", null, null, null, null);
+
+
+                            #endregion
+                        }
+                    }
+                    catch { }
+                }
+
+                
+                // The last writer stays open through the whole loop so it can be reused, and it is
+                // released only here.
+                if (mbxWriter != null)
+                {
+                    mbxWriter.Dispose();
+                    mbxWriter = null;
+                }
+                if (!blCancelConversion)
+                    strReport = Properties.Resources.converionCompleted;
+                else
+                    strReport = Properties.Resources.trialSaveMsg;
+                strReport = strReport + " " + Properties.Resources.generatedReportDestriation + " " + textBox5.Text.Trim();
+                try
+                {
+
+                    string destinationDirectory = @"" + textBox5.Text.Trim();
+                    // GenerateReport is called first with the destination folder and then with a
+                    // status sentence, so its single string argument takes on two different roles.
+                    GenerateReport(destinationDirectory);
+                    if (!blCancelConversion)
+                    {
+                        GenerateReport("Conversion completed.");
+
+
+                    }
+                    else
+                    {
+
+                        GenerateReport("Conversion cancelled.");
+
+                    }
+                }
+                catch { }
+
+                string outputFileName1 = textBox5.Text;
+                GenerateReport1();
+                
+                System.Windows.Forms.DialogResult r3 = TopMostMessageBox.Show(strReport, strMessageBoxTitle);
+                if (bRunging)
+                {
+                    if (blFullTrialSaving)
+                        strReport = Properties.Resources.pleaseRegister;
+                    else
+                        strReport = Properties.Resources.seeFullVersion;
+
+                    TopMostMessageBox.Show(strReport, strMessageBoxTitle);
+                }
+
+                // The report is opened only if it exists under the installation folder, not in the
+                // output folder.
+                string strPath2 = strInstallationPath + "\\" + strReportFileName;
+                
+                if (File.Exists(strPath2))
+                {
+                    Process p = Process.Start("explorer.exe", strPath2);
+                }
+
+                if (Directory.Exists(outputFileName1))
+                    System.Diagnostics.Process.Start("explorer.exe", outputFileName1);
+                try
+                {
+                    // This opens the folder above the output folder, found by cutting at the last
+                    // backslash; when there is no backslash, it opens the output path itself.
+                    System.Diagnostics.Process proc = System.Diagnostics.Process.Start(getContainerPath(textBox5.Text.Trim()));
+                }
+                catch { }
+            }
+            catch (Exception oex)
+            {
+                System.Windows.Forms.DialogResult r2 = MessageBox.Show(oex.Message);
+            }
+        }
+        /// <summary>
+        /// Returns everything before the last backslash, for example "D:\Out\Inbox" gives "D:\Out".
+        /// A path with no backslash comes back unchanged.
+        /// </summary>
+        private string getContainerPath(string strPath)
+        {
+            string strRtnPath;
+            int indx = strPath.LastIndexOf(@"\");
+            if (indx != -1)
+                strRtnPath = strPath.Substring(0, indx);
+            else
+                strRtnPath = strPath;
+
+            return strRtnPath;
+
+        }
+        /// <summary>
+        /// While thrAccess is set, closing is refused and the worker is suspended during the
+        /// warning and resumed afterwards. Otherwise confirming removes the temp folder and kills
+        /// the process, so no further closing handlers run.
+        /// </summary>
+        private void Home_Closing(object sender, FormClosingEventArgs e)
+        {
+            try
+            {
+                string strMsg;
+                MessageBoxButtons btn;
+                if (thrAccess != null)
+                {
+                    // Thread.Suspend and Resume can deadlock when the worker holds a lock the UI
+                    // needs while the message box is up.
+                    if (thrAccess != null)
+                        thrAccess.Suspend();
+
+                    strMsg = Properties.Resources.pleaseFinishProcess;
+                    btn = MessageBoxButtons.OK;
+
+                    MessageBox.Show(strMsg, strMessageBoxTitle, btn, MessageBoxIcon.Warning);
+
+                    if (thrAccess != null)
+                        thrAccess.Resume();
+                    e.Cancel = true;
+                    return;
+                }
+                else
+                {
+                    strMsg = Properties.Resources.resClosing;
+                    btn = MessageBoxButtons.YesNo;
+                    DialogResult dr = MessageBox.Show(strMsg, strMessageBoxTitle, btn, MessageBoxIcon.Question);
+                    if (dr == DialogResult.Yes)
+                    {
+                        #region RemoveTempDirectory
+                        try
+                        {
+                            System.IO.Directory.Delete(strTempDirectory, true);
+                        }
+                        catch { }
+
+                        #endregion
+
+                        Process.GetCurrentProcess().Kill();
+                    }
+                    else
+                    {
+                        e.Cancel = true;
+                    }
+
+                }
+            }
+            catch { }
+
+
+        }
+        private void textBox5_LostFocus(object sender, EventArgs e)
+        {
+        }
+        private void textBox5_TextChanged(object sender, EventArgs e)
+        {
+        }
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+        private void checkBox1_CheckStateChanged(object sender, EventArgs e)
+        {
+            if (checkBox1.Visible)
+            {
+                if (checkBox1.Checked)
+                {
+                    // With the box checked, output goes to the parent of the source folder and the
+                    // browse button is disabled.
+                    int indx = strSourceDirectory.ToString().LastIndexOf("\\");
+                    if (indx != -1)
+                    {
+                        textBox5.Text = strSourceDirectory.Substring(0, indx);
+                    }
+                    else
+                        textBox5.Text = strSourceDirectory;
+                    strLogPath = @"" + textBox5.Text + "\\" + "ConversionReport.txt";
+                    button3.Enabled = false;
+                }
+                else
+                {
+                    DateTime dt = DateTime.Now;
+                    // Hyphens are used in the time stamp because colons and slashes are not
+                    // allowed in Windows folder names. For example "03-14-2024 09-05-00".
+                    string strTimeDate = dt.ToString("MM-dd-yyyy HH-mm-ss");
+                    string strFileName = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                    strFileName += "\\" + strBootableFileOut + "_Backup_" + strTimeDate;
+                    textBox5.Text = strFileName;
+                    strLogPath = @"" + textBox5.Text + "\\" + "ConversionReport.txt";
+                    button3.Enabled = true;
+                }
+
+            }
+        }
+        private void lnklblViewReport_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (File.Exists(strInstallationPath + @"\resultsHandling.exe"))
+            {
+                Process myProcess = Process.Start(strInstallationPath + @"\resultsHandling.exe", strReportFileName);
+                // This blocks the UI thread until the report viewer exits; the log is deleted and
+                // reloaded only after that.
+                myProcess.WaitForExit();
+               
+                deleteLog();
+                loadFile();
+
+            }
+          
+
+		}
+
+        private void lnklbltutorial_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ProcessStartInfo sInfo = new ProcessStartInfo(@"https://www.mailserver.example/how-to-convert-notes-nsf-to-eml-format/");
+            Process.Start(sInfo);
+        }
+    }
+     
+   
+
+
+
+
+
+}
