@@ -18,7 +18,7 @@ namespace PSTConverterWizard
                 // Short alias for the pool lookup. Each Replace takes a source key and a target
                 // key. Many target keys recur across both branches, so the same keys must keep
                 // meaning the same strings.
-                Func<int, string> s = StringResources.Pool.Get;
+                Func<int, string> s = A.StringDecoder.Decode;
 
                 // Either marker is enough, and case is ignored. Once this matches, the else branch
                 // is never tried, even if the inner check below fails.

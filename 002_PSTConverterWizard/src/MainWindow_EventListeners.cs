@@ -8,12 +8,9 @@ using System.Reflection.Emit;
 using System.Resources;
 using Microsoft.Win32;
 
-using Aspose.Email.Storage.Pst;
-using Aspose.Email.Mapi;
 using Aspose.Email;
 
 
-using Aspose.Email.Storage;
 using Aspose.Email.Storage.Mbox;
 namespace PSTConverterWizard
 {
@@ -87,9 +84,9 @@ namespace PSTConverterWizard
                             continue;
 
                         string strName = string.Empty;
-                        // The name is taken after the last backslash; if there is none, strName
+                        // The name is taken after the last path separator; if there is none, strName
                         // stays empty and the extension test fails, so the file is skipped.
-                        int indx = strEntry.ToString().LastIndexOf("\\");
+                        int indx = strEntry.ToString().LastIndexOf(Path.DirectorySeparatorChar);
                         if (indx != -1)
                         {
                             strName = strEntry.ToString().Substring(indx + 1);
@@ -125,7 +122,7 @@ namespace PSTConverterWizard
                         string strName = string.Empty;
                         try
                         {
-                            int indx = strEntry.ToString().LastIndexOf("\\");
+                            int indx = strEntry.ToString().LastIndexOf(Path.DirectorySeparatorChar);
                             if (indx != -1)
                             {
                                 strName = strEntry.ToString().Substring(indx + 1);
@@ -208,12 +205,12 @@ namespace PSTConverterWizard
                                     iImage = 18;
                                 }
 
-                                // A folder whose name could not be taken after a backslash is left
+                                // A folder whose name could not be taken after a separator is left
                                 // out along with its whole subtree.
                                 if (strName.Length > 0)
                                 {
                                     string strDisplayName = strName;
-                                    trimFileNameUkr(ref strDisplayName);
+                                    ReplaceSpecialSequences(ref strDisplayName);
                                     treeView1.Invoke(new Add(Add1), new object[] { parentNode, strDisplayName, iImage, iImage });
                                     node = trdMain;
                                     // In this mode Tag holds the bare folder name, not the full
@@ -244,7 +241,7 @@ namespace PSTConverterWizard
                 string strSaveAs = string.Empty;
                 bool blMbox = false;
                 // Relative paths are cut at iLength + 1, so each source file path must start with
-                // strSourceDirectory followed by a backslash.
+                // strSourceDirectory followed by a separator.
                 int iLength = strSourceDirectory.Length;
                 for (int i = 0; i < srcMboxFiles.Count; i++)
                 {
@@ -257,7 +254,7 @@ namespace PSTConverterWizard
                         {
 
                             string strMboxName = string.Empty;
-                            int indx = srcMboxFiles[i].ToString().LastIndexOf("\\");
+                            int indx = srcMboxFiles[i].ToString().LastIndexOf(Path.DirectorySeparatorChar);
                             if (indx != -1)
                             {
                                 strMboxName = srcMboxFiles[i].ToString().Substring(indx + 1);
@@ -273,7 +270,7 @@ namespace PSTConverterWizard
                             string strFolderName = string.Empty;
                             string strMBOX_DirName = string.Empty;
                             #region Source Path
-                            indx = strSourceDirectory.ToString().LastIndexOf("\\");
+                            indx = strSourceDirectory.ToString().LastIndexOf(Path.DirectorySeparatorChar);
                             if (indx != -1)
                             {
                                 strMBOX_DirName = strSourceDirectory.ToString().Substring(indx + 1);
@@ -314,7 +311,7 @@ namespace PSTConverterWizard
                             {
                                 // If the path is shorter than the source prefix, Substring throws
                                 // and strTemp becomes empty; the loop below then finds no
-                                // backslash and adds no folders.
+                                // separator and adds no folders.
                                 strTemp = srcMboxFiles[i].ToString().Substring(iLength + 1);
                                 if (strTemp.Length > 5)
                                 {
@@ -349,7 +346,7 @@ namespace PSTConverterWizard
                             }
                             #endregion
 
-                            indx = strSourceDirectory.ToString().LastIndexOf("\\");
+                            indx = strSourceDirectory.ToString().LastIndexOf(Path.DirectorySeparatorChar);
                             if (indx != -1)
                             {
                                 // This loop peels off one leading segment per pass. Each segment
@@ -359,11 +356,11 @@ namespace PSTConverterWizard
                                 // tracks strTemp.
                                 while (indx != -1)
                                 {
-                                    indx = strTemp.IndexOf("\\");
+                                    indx = strTemp.IndexOf(Path.DirectorySeparatorChar);
                                     if (indx != -1)//Directory
                                     {
                                         string strDirName = strTemp.Substring(0, indx);
-                                        trimFileNameUkr(ref strDirName);
+                                        ReplaceSpecialSequences(ref strDirName);
 
                                         bool bDirExists = Directory.Exists(@strFolderName + "\\" + strDirName);
                                         if (!bDirExists)
@@ -372,12 +369,12 @@ namespace PSTConverterWizard
 
                                             strFolderName = strFolderName + @"\" + strDirName + @"\";
 
-                                            // A new MboxrdStorageWriter is opened on a file path
-                                            // beside each newly created folder, with the same name
-                                            // as the folder. Any previous writer is disposed
+                                            // A new MboxrdStorageWriter is opened on a file inside
+                                            // each newly created folder, with the same name as the
+                                            // folder. Any previous writer is disposed
                                             // first, so at most one stays open at a time.
                                             DirectoryInfo di = Directory.CreateDirectory(strFolderName);
-                                            fileToGetSize = pathString1;
+                                            fileToGetSize = pathString1 + @"\" + strDirName;
                                             if (!File.Exists(fileToGetSize))
                                             {
                                                 if (mbxWriter != null)
@@ -406,7 +403,7 @@ namespace PSTConverterWizard
                                                 strFolderName = strFolderName + @"\" + strDirName + @"\";
 
                                                 DirectoryInfo di = Directory.CreateDirectory(strFolderName);
-                                                fileToGetSize = pathString1;
+                                                fileToGetSize = pathString1 + @"\" + strDirName;
                                                 if (!File.Exists(fileToGetSize))
                                                 {
                                                     if (mbxWriter != null)
@@ -498,7 +495,7 @@ namespace PSTConverterWizard
                 try
                 {
                     // This opens the folder above the output folder, found by cutting at the last
-                    // backslash; when there is no backslash, it opens the output path itself.
+                    // separator; when there is none, it opens the output path itself.
                     System.Diagnostics.Process proc = System.Diagnostics.Process.Start(getContainerPath(textBox5.Text.Trim()));
                 }
                 catch { }
@@ -509,13 +506,13 @@ namespace PSTConverterWizard
             }
         }
         /// <summary>
-        /// Returns everything before the last backslash, for example "D:\Out\Inbox" gives "D:\Out".
-        /// A path with no backslash comes back unchanged.
+        /// Returns everything before the last path separator, for example "D:\Out\Inbox" gives "D:\Out".
+        /// A path with no separator comes back unchanged.
         /// </summary>
         private string getContainerPath(string strPath)
         {
             string strRtnPath;
-            int indx = strPath.LastIndexOf(@"\");
+            int indx = strPath.LastIndexOf(Path.DirectorySeparatorChar);
             if (indx != -1)
                 strRtnPath = strPath.Substring(0, indx);
             else
@@ -598,7 +595,7 @@ namespace PSTConverterWizard
                 {
                     // With the box checked, output goes to the parent of the source folder and the
                     // browse button is disabled.
-                    int indx = strSourceDirectory.ToString().LastIndexOf("\\");
+                    int indx = strSourceDirectory.ToString().LastIndexOf(Path.DirectorySeparatorChar);
                     if (indx != -1)
                     {
                         textBox5.Text = strSourceDirectory.Substring(0, indx);
