@@ -139,7 +139,7 @@ namespace PSTConverterWizard
                         text = text.Replace(s(5106), s(25788));
                     }
                 }
-                else if (text.IndexOf(s(36687), 0) > 0)
+                else if (text.IndexOf(s(36687), 0) >= 0)
                 {
                     // Many targets in this branch reuse the first branch's target keys. For
                     // example, s(42798) becomes s(42007), the same form the first branch makes

@@ -151,10 +151,9 @@ namespace PSTConverterWizard
                 }
                 else
                 {
-                    // The <= 0 test means a marker found only at index 0 counts as not found. The
-                    // marker must occur after the first character for this branch to run. Like 19,
-                    // this search is culture-sensitive and case-sensitive.
-                    notFound = (text.IndexOf(A.StringDecoder.Decode(36687), 0) <= 0);
+                    // The marker may occur anywhere, at index 0 too. Like 19, this search is
+                    // culture-sensitive and case-sensitive.
+                    notFound = (text.IndexOf(A.StringDecoder.Decode(36687), 0) < 0);
                     if (!notFound)
                     {
                         // Many replacement values in this branch are the same sequences the first

@@ -230,8 +230,8 @@ namespace PSTConverterWizard
         /// <summary>
         /// Converts every entry in srcMboxFiles in turn. For each one it rebuilds the
         /// source-relative folder chain under the output folder, then hands off to
-        /// ReadFolderStructure. A failure on one file is swallowed and the loop goes on to the
-        /// next.
+        /// ReadFolderStructure. A failure on one file is shown to the user and the loop goes on to
+        /// the next.
         /// </summary>
         private void Start()
         {
@@ -429,7 +429,10 @@ namespace PSTConverterWizard
                             #endregion
                         }
                     }
-                    catch { }
+                    catch (Exception oex)
+                    {
+                        MessageBox.Show(srcMboxFiles[i] + ": " + oex.Message, strMessageBoxTitle);
+                    }
                 }
 
                 
