@@ -55,7 +55,7 @@ namespace PSTConverterWizard
                 if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
                     textBox5.Text = dlg.SelectedPath;
-                    strLogPath = @"" + textBox5.Text + "\\" + "ConversionReport.txt";
+                    strLogPath = textBox5.Text + "\\" + "ConversionReport.txt";
                 }
             }
         }

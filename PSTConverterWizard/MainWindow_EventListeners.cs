@@ -1,15 +1,7 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
-using System.Reflection.Emit;
-using System.Resources;
-using Microsoft.Win32;
-
-using Aspose.Email;
-
 
 using Aspose.Email.Storage.Mbox;
 namespace PSTConverterWizard
@@ -86,10 +78,10 @@ namespace PSTConverterWizard
                         string strName = string.Empty;
                         // The name is taken after the last path separator; if there is none, strName
                         // stays empty and the extension test fails, so the file is skipped.
-                        int indx = strEntry.ToString().LastIndexOf(Path.DirectorySeparatorChar);
+                        int indx = strEntry.LastIndexOf(Path.DirectorySeparatorChar);
                         if (indx != -1)
                         {
-                            strName = strEntry.ToString().Substring(indx + 1);
+                            strName = strEntry.Substring(indx + 1);
                         }
                         if (strName.ToLower().EndsWith(".mbox") || strName.ToLower().EndsWith(".del"))
                         {
@@ -122,10 +114,10 @@ namespace PSTConverterWizard
                         string strName = string.Empty;
                         try
                         {
-                            int indx = strEntry.ToString().LastIndexOf(Path.DirectorySeparatorChar);
+                            int indx = strEntry.LastIndexOf(Path.DirectorySeparatorChar);
                             if (indx != -1)
                             {
-                                strName = strEntry.ToString().Substring(indx + 1);
+                                strName = strEntry.Substring(indx + 1);
                             }
                         }
                         catch { }
@@ -238,8 +230,6 @@ namespace PSTConverterWizard
             try
             {
                 string strReport;
-                string strSaveAs = string.Empty;
-                bool blMbox = false;
                 // Relative paths are cut at iLength + 1, so each source file path must start with
                 // strSourceDirectory followed by a separator.
                 int iLength = strSourceDirectory.Length;
@@ -258,9 +248,9 @@ namespace PSTConverterWizard
                             if (indx != -1)
                             {
                                 strMboxName = srcMboxFiles[i].ToString().Substring(indx + 1);
-                                indx = strMboxName.ToString().LastIndexOf(".");
+                                indx = strMboxName.LastIndexOf(".");
                                 if (indx != -1)
-                                    strMboxName = strMboxName.ToString().Substring(0, indx);
+                                    strMboxName = strMboxName.Substring(0, indx);
 
                             }
 
@@ -270,10 +260,10 @@ namespace PSTConverterWizard
                             string strFolderName = string.Empty;
                             string strMBOX_DirName = string.Empty;
                             #region Source Path
-                            indx = strSourceDirectory.ToString().LastIndexOf(Path.DirectorySeparatorChar);
+                            indx = strSourceDirectory.LastIndexOf(Path.DirectorySeparatorChar);
                             if (indx != -1)
                             {
-                                strMBOX_DirName = strSourceDirectory.ToString().Substring(indx + 1);
+                                strMBOX_DirName = strSourceDirectory.Substring(indx + 1);
                                 strFolderName = strMBOX_DirName;
                                 try
                                 {
@@ -284,12 +274,12 @@ namespace PSTConverterWizard
 
                                     if (!Directory.Exists(strFolderName))
                                     {
-                                        DirectoryInfo di = Directory.CreateDirectory(strFolderName);
+                                        Directory.CreateDirectory(strFolderName);
                                         fileToGetSize = textBox5.Text + "\\" + strMBOX_DirName;
                                         // File.Create returns an open stream that is never closed
                                         // here, so the empty file created at fileToGetSize stays
                                         // locked until that stream is finalized.
-                                        System.IO.File.Create(fileToGetSize);
+                                        File.Create(fileToGetSize);
 
 
                                     }
@@ -346,7 +336,7 @@ namespace PSTConverterWizard
                             }
                             #endregion
 
-                            indx = strSourceDirectory.ToString().LastIndexOf(Path.DirectorySeparatorChar);
+                            indx = strSourceDirectory.LastIndexOf(Path.DirectorySeparatorChar);
                             if (indx != -1)
                             {
                                 // This loop peels off one leading segment per pass. Each segment
@@ -362,7 +352,7 @@ namespace PSTConverterWizard
                                         string strDirName = strTemp.Substring(0, indx);
                                         ReplaceSpecialSequences(ref strDirName);
 
-                                        bool bDirExists = Directory.Exists(@strFolderName + "\\" + strDirName);
+                                        bool bDirExists = Directory.Exists(strFolderName + "\\" + strDirName);
                                         if (!bDirExists)
                                         {
                                             string pathString1 = strFolderName + @"\" + strDirName;
@@ -373,7 +363,7 @@ namespace PSTConverterWizard
                                             // each newly created folder, with the same name as the
                                             // folder. Any previous writer is disposed
                                             // first, so at most one stays open at a time.
-                                            DirectoryInfo di = Directory.CreateDirectory(strFolderName);
+                                            Directory.CreateDirectory(strFolderName);
                                             fileToGetSize = pathString1 + @"\" + strDirName;
                                             if (!File.Exists(fileToGetSize))
                                             {
@@ -395,14 +385,14 @@ namespace PSTConverterWizard
                                         {
                                             string strDirName = strTemp;
 
-                                            bool bDirExists = Directory.Exists(@strFolderName + "\\" + strDirName);
+                                            bool bDirExists = Directory.Exists(strFolderName + "\\" + strDirName);
                                             if (!bDirExists)
                                             {
                                                 string pathString1 = strFolderName + @"\" + strDirName;
 
                                                 strFolderName = strFolderName + @"\" + strDirName + @"\";
 
-                                                DirectoryInfo di = Directory.CreateDirectory(strFolderName);
+                                                Directory.CreateDirectory(strFolderName);
                                                 fileToGetSize = pathString1 + @"\" + strDirName;
                                                 if (!File.Exists(fileToGetSize))
                                                 {
@@ -451,10 +441,9 @@ namespace PSTConverterWizard
                 try
                 {
 
-                    string destinationDirectory = @"" + textBox5.Text.Trim();
                     // GenerateReport is called first with the destination folder and then with a
                     // status sentence, so its single string argument takes on two different roles.
-                    GenerateReport(destinationDirectory);
+                    GenerateReport(textBox5.Text.Trim());
                     if (!blCancelConversion)
                     {
                         GenerateReport("Conversion completed.");
@@ -473,7 +462,7 @@ namespace PSTConverterWizard
                 string outputFileName1 = textBox5.Text;
                 GenerateReport1();
                 
-                System.Windows.Forms.DialogResult r3 = TopMostMessageBox.Show(strReport, strMessageBoxTitle);
+                TopMostMessageBox.Show(strReport, strMessageBoxTitle);
                 if (bRunging)
                 {
                     if (blFullTrialSaving)
@@ -490,22 +479,22 @@ namespace PSTConverterWizard
                 
                 if (File.Exists(strPath2))
                 {
-                    Process p = Process.Start("explorer.exe", strPath2);
+                    Process.Start("explorer.exe", strPath2);
                 }
 
                 if (Directory.Exists(outputFileName1))
-                    System.Diagnostics.Process.Start("explorer.exe", outputFileName1);
+                    Process.Start("explorer.exe", outputFileName1);
                 try
                 {
                     // This opens the folder above the output folder, found by cutting at the last
                     // separator; when there is none, it opens the output path itself.
-                    System.Diagnostics.Process proc = System.Diagnostics.Process.Start(getContainerPath(textBox5.Text.Trim()));
+                    Process.Start(getContainerPath(textBox5.Text.Trim()));
                 }
                 catch { }
             }
             catch (Exception oex)
             {
-                System.Windows.Forms.DialogResult r2 = MessageBox.Show(oex.Message);
+                MessageBox.Show(oex.Message);
             }
         }
         /// <summary>
@@ -562,7 +551,7 @@ namespace PSTConverterWizard
                         #region RemoveTempDirectory
                         try
                         {
-                            System.IO.Directory.Delete(strTempDirectory, true);
+                            Directory.Delete(strTempDirectory, true);
                         }
                         catch { }
 
@@ -598,14 +587,14 @@ namespace PSTConverterWizard
                 {
                     // With the box checked, output goes to the parent of the source folder and the
                     // browse button is disabled.
-                    int indx = strSourceDirectory.ToString().LastIndexOf(Path.DirectorySeparatorChar);
+                    int indx = strSourceDirectory.LastIndexOf(Path.DirectorySeparatorChar);
                     if (indx != -1)
                     {
                         textBox5.Text = strSourceDirectory.Substring(0, indx);
                     }
                     else
                         textBox5.Text = strSourceDirectory;
-                    strLogPath = @"" + textBox5.Text + "\\" + "ConversionReport.txt";
+                    strLogPath = textBox5.Text + "\\" + "ConversionReport.txt";
                     button3.Enabled = false;
                 }
                 else
@@ -617,7 +606,7 @@ namespace PSTConverterWizard
                     string strFileName = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                     strFileName += "\\" + strBootableFileOut + "_Backup_" + strTimeDate;
                     textBox5.Text = strFileName;
-                    strLogPath = @"" + textBox5.Text + "\\" + "ConversionReport.txt";
+                    strLogPath = textBox5.Text + "\\" + "ConversionReport.txt";
                     button3.Enabled = true;
                 }
 
