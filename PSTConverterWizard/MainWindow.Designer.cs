@@ -100,7 +100,7 @@ namespace PSTConverterWizard
             this.ClientSize = new Size(592, 437);
             this.Controls.AddRange(new Control[] { this.lblSource_Directory, this.btnBrowse, this.rdbBasic, this.rdbAdvanced, this.treeView1, this.lblOutput, this.textBox5, this.button3, this.checkBox1, this.btnConvert, this.lnklblViewReport, this.lnklbltutorial });
             this.Text = "PST Converter Wizard";
-            this.FormClosing += new FormClosingEventHandler(this.Home_Closing);
+            this.FormClosing += new FormClosingEventHandler(this.MainWindow_FormClosing);
             this.Shown += new System.EventHandler(this.checkBox1_CheckStateChanged);
             this.ResumeLayout(false);
             this.PerformLayout();

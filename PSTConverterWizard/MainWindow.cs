@@ -11,19 +11,19 @@ namespace PSTConverterWizard
 {
     public partial class MainWindow : Form
     {
-        public delegate void Add(TreeNode treeNodes, string strSource, int iImage, int yImage);
+        public delegate void AddTreeNodeDelegate(TreeNode parentNode, string strSource, int iImage, int iSelectedImage);
 
-        TreeNode trdMain;
+        TreeNode trdLastAdded;
         bool blEmptyDir, blStopLoading, blCancelConversion, blFullTrialSaving;
-        string strSourceDirectory, fileToGetSize, strLogPath;
-        string strBootableFileOut = "MBOX";
+        string strSourceDirectory, strOutputFile, strLogPath;
+        string strOutputFormat = "MBOX";
         string strInstallationPath = Application.StartupPath;
         string strReportFileName = "ConversionLog.txt";
         string strMessageBoxTitle;
         string strTempDirectory = Path.Combine(Path.GetTempPath(), "PSTConverterWizard");
         ArrayList srcMboxFiles = new ArrayList();
         MboxrdStorageWriter mbxWriter;
-        Thread thrAccess;
+        Thread thrConversion;
         // No registration is part of this program: it always runs as the trial, which writes at
         // most iTrialLimit messages in one conversion.
         bool bRunging = true;
@@ -66,8 +66,8 @@ namespace PSTConverterWizard
         private void loadFile()
         {
             treeView1.Nodes.Clear();
-            Add1(null, Path.GetFileName(strSourceDirectory), 6, 6);
-            TreeNode root = trdMain;
+            AddTreeNode(null, Path.GetFileName(strSourceDirectory), 6, 6);
+            TreeNode root = trdLastAdded;
             string strPath = strSourceDirectory;
             new Thread(() => LoadFolderTree(strPath, root)) { IsBackground = true }.Start();
         }
@@ -79,12 +79,12 @@ namespace PSTConverterWizard
             blCancelConversion = false;
             blFullTrialSaving = false;
             iSavedMessages = 0;
-            thrAccess = new Thread(() =>
+            thrConversion = new Thread(() =>
             {
                 Start();
-                thrAccess = null;
+                thrConversion = null;
             });
-            thrAccess.Start();
+            thrConversion.Start();
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace PSTConverterWizard
             File.AppendAllText(strInstallationPath + "\\" + strReportFileName, strLine + Environment.NewLine);
         }
 
-        private void GenerateReport1()
+        private void CopyReportToOutput()
         {
             File.Copy(strInstallationPath + "\\" + strReportFileName, strLogPath, true);
         }

@@ -10,11 +10,11 @@ namespace PSTConverterWizard
     {
 
         /// <summary>
-        /// Creates one tree node and leaves it in trdMain for the caller. The first node ever added
-        /// becomes the root and is selected; later nodes go under treeNodes, which must then be
-        /// non-null.
+        /// Creates one tree node and leaves it in trdLastAdded for the caller. The first node ever
+        /// added becomes the root and is selected; later nodes go under parentNode, which must then
+        /// be non-null.
         /// </summary>
-        public void Add1(TreeNode treeNodes, string strSource, int iImage, int yImage)
+        public void AddTreeNode(TreeNode parentNode, string strSource, int iImage, int iSelectedImage)
         {
             // The label shows strSource followed by ":\", so it reads as a drive path only when
             // strSource is a drive letter.
@@ -22,7 +22,7 @@ namespace PSTConverterWizard
             if (treeView1.Nodes.Count == 0)
             {
 
-                trdMain = treeView1.Nodes.Add(strSource, strSource, iImage, yImage);
+                trdLastAdded = treeView1.Nodes.Add(strSource, strSource, iImage, iSelectedImage);
                 treeView1.SelectedNode = treeView1.Nodes[0];
                 treeView1.Focus();
 
@@ -33,21 +33,21 @@ namespace PSTConverterWizard
                 {
                     // With blEmptyDir set, children of a level-1 node always use image 22 whatever
                     // image was passed in.
-                    if (treeNodes.Level == 1)
+                    if (parentNode.Level == 1)
                     {
-                        trdMain = treeNodes.Nodes.Add(strSource, strSource, 22, 22);
+                        trdLastAdded = parentNode.Nodes.Add(strSource, strSource, 22, 22);
                     }
                     else
                     {
 
 
-                        trdMain = treeNodes.Nodes.Add(strSource, strSource, iImage, yImage);
+                        trdLastAdded = parentNode.Nodes.Add(strSource, strSource, iImage, iSelectedImage);
                     }
 
                 }
                 else
                 {
-                    trdMain = treeNodes.Nodes.Add(strSource, strSource, iImage, yImage);
+                    trdLastAdded = parentNode.Nodes.Add(strSource, strSource, iImage, iSelectedImage);
                 }
             }
         }
@@ -85,11 +85,12 @@ namespace PSTConverterWizard
                         }
                         if (strName.ToLower().EndsWith(".mbox") || strName.ToLower().EndsWith(".del"))
                         {
-                            // Add1 stores the node it creates in trdMain, so reading trdMain right
-                            // after the Invoke returns is how this worker thread gets hold of the
-                            // new node; Invoke blocks until Add1 has run on the UI thread.
-                            treeView1.Invoke(new Add(Add1), new object[] { parentNode, strName, 23, 23 });
-                            node = trdMain;
+                            // AddTreeNode stores the node it creates in trdLastAdded, so reading
+                            // trdLastAdded right after the Invoke returns is how this worker
+                            // thread gets hold of the new node; Invoke blocks until AddTreeNode
+                            // has run on the UI thread.
+                            treeView1.Invoke(new AddTreeNodeDelegate(AddTreeNode), new object[] { parentNode, strName, 23, 23 });
+                            node = trdLastAdded;
                             node.Tag = strEntry;
                         }
                     }
@@ -147,8 +148,8 @@ namespace PSTConverterWizard
                                 // appear.
                                 if (hasMbox)
                                 {
-                                    treeView1.Invoke(new Add(Add1), new object[] { parentNode, strName, 6, 6 });
-                                    node = trdMain;
+                                    treeView1.Invoke(new AddTreeNodeDelegate(AddTreeNode), new object[] { parentNode, strName, 6, 6 });
+                                    node = trdLastAdded;
                                     node.Tag = strEntry;
                                     LoadFolderTree(strEntry, node);
                                 }
@@ -203,8 +204,8 @@ namespace PSTConverterWizard
                                 {
                                     string strDisplayName = strName;
                                     ReplaceSpecialSequences(ref strDisplayName);
-                                    treeView1.Invoke(new Add(Add1), new object[] { parentNode, strDisplayName, iImage, iImage });
-                                    node = trdMain;
+                                    treeView1.Invoke(new AddTreeNodeDelegate(AddTreeNode), new object[] { parentNode, strDisplayName, iImage, iImage });
+                                    node = trdLastAdded;
                                     // In this mode Tag holds the bare folder name, not the full
                                     // path as in basic mode, so code reading Tag must allow for
                                     // both.
@@ -275,11 +276,11 @@ namespace PSTConverterWizard
                                     if (!Directory.Exists(strFolderName))
                                     {
                                         Directory.CreateDirectory(strFolderName);
-                                        fileToGetSize = textBox5.Text + "\\" + strMBOX_DirName;
+                                        strOutputFile = textBox5.Text + "\\" + strMBOX_DirName;
                                         // File.Create returns an open stream that is never closed
-                                        // here, so the empty file created at fileToGetSize stays
+                                        // here, so the empty file created at strOutputFile stays
                                         // locked until that stream is finalized.
-                                        File.Create(fileToGetSize);
+                                        File.Create(strOutputFile);
 
 
                                     }
@@ -320,17 +321,17 @@ namespace PSTConverterWizard
                             #endregion
 
                             #region GetVal
-                            bool hasRename = false;
-                            bool hasDel = false;
+                            bool isMbox = false;
+                            bool isDel = false;
                             if (rdbBasic.Checked)
                             {
                                 if (srcMboxFiles[i].ToString().ToLower().EndsWith(".mbox"))
                                 {
-                                    hasRename = true;
+                                    isMbox = true;
                                 }
                                 else if (srcMboxFiles[i].ToString().ToLower().EndsWith(".del"))
                                 {
-                                    hasDel = true;
+                                    isDel = true;
                                 }
 
                             }
@@ -364,15 +365,15 @@ namespace PSTConverterWizard
                                             // folder. Any previous writer is disposed
                                             // first, so at most one stays open at a time.
                                             Directory.CreateDirectory(strFolderName);
-                                            fileToGetSize = pathString1 + @"\" + strDirName;
-                                            if (!File.Exists(fileToGetSize))
+                                            strOutputFile = pathString1 + @"\" + strDirName;
+                                            if (!File.Exists(strOutputFile))
                                             {
                                                 if (mbxWriter != null)
                                                 {
                                                     mbxWriter.Dispose();
                                                     mbxWriter = null;
                                                 }
-                                                mbxWriter = new MboxrdStorageWriter(fileToGetSize, false);
+                                                mbxWriter = new MboxrdStorageWriter(strOutputFile, false);
                                             }
                                         }
                                         else
@@ -381,7 +382,7 @@ namespace PSTConverterWizard
                                     }
                                     else
                                     {
-                                        if (strTemp.ToLower().EndsWith(".mbox") || strTemp.ToLower().EndsWith(".pst") || strTemp.ToLower().EndsWith(@"/.") || strTemp.ToLower().EndsWith("nsf") || strTemp.ToLower().EndsWith("eml") || (strTemp.ToLower().EndsWith("tgz")) || (strTemp.ToLower().EndsWith("msg") || strTemp.ToLower().EndsWith("mbx")) || strTemp.ToLower().EndsWith("<ext-9>") || strTemp.ToLower().EndsWith("<ext-10>") || strTemp.ToLower().EndsWith("<ext-11>") || hasDel || hasRename)
+                                        if (strTemp.ToLower().EndsWith(".mbox") || strTemp.ToLower().EndsWith(".pst") || strTemp.ToLower().EndsWith(@"/.") || strTemp.ToLower().EndsWith("nsf") || strTemp.ToLower().EndsWith("eml") || (strTemp.ToLower().EndsWith("tgz")) || (strTemp.ToLower().EndsWith("msg") || strTemp.ToLower().EndsWith("mbx")) || strTemp.ToLower().EndsWith("<ext-9>") || strTemp.ToLower().EndsWith("<ext-10>") || strTemp.ToLower().EndsWith("<ext-11>") || isDel || isMbox)
                                         {
                                             string strDirName = strTemp;
 
@@ -393,15 +394,15 @@ namespace PSTConverterWizard
                                                 strFolderName = strFolderName + @"\" + strDirName + @"\";
 
                                                 Directory.CreateDirectory(strFolderName);
-                                                fileToGetSize = pathString1 + @"\" + strDirName;
-                                                if (!File.Exists(fileToGetSize))
+                                                strOutputFile = pathString1 + @"\" + strDirName;
+                                                if (!File.Exists(strOutputFile))
                                                 {
                                                     if (mbxWriter != null)
                                                     {
                                                         mbxWriter.Dispose();
                                                         mbxWriter = null;
                                                     }
-                                                    mbxWriter = new MboxrdStorageWriter(fileToGetSize, false);
+                                                    mbxWriter = new MboxrdStorageWriter(strOutputFile, false);
                                                 }
                                             }
                                             else
@@ -459,8 +460,8 @@ namespace PSTConverterWizard
                 }
                 catch { }
 
-                string outputFileName1 = textBox5.Text;
-                GenerateReport1();
+                string strOutputFolder = textBox5.Text;
+                CopyReportToOutput();
                 
                 TopMostMessageBox.Show(strReport, strMessageBoxTitle);
                 if (bRunging)
@@ -482,8 +483,8 @@ namespace PSTConverterWizard
                     Process.Start("explorer.exe", strPath2);
                 }
 
-                if (Directory.Exists(outputFileName1))
-                    Process.Start("explorer.exe", outputFileName1);
+                if (Directory.Exists(strOutputFolder))
+                    Process.Start("explorer.exe", strOutputFolder);
                 try
                 {
                     // This opens the folder above the output folder, found by cutting at the last
@@ -514,30 +515,30 @@ namespace PSTConverterWizard
 
         }
         /// <summary>
-        /// While thrAccess is set, closing is refused and the worker is suspended during the
+        /// While thrConversion is set, closing is refused and the worker is suspended during the
         /// warning and resumed afterwards. Otherwise confirming removes the temp folder and kills
         /// the process, so no further closing handlers run.
         /// </summary>
-        private void Home_Closing(object sender, FormClosingEventArgs e)
+        private void MainWindow_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
                 string strMsg;
                 MessageBoxButtons btn;
-                if (thrAccess != null)
+                if (thrConversion != null)
                 {
                     // Thread.Suspend and Resume can deadlock when the worker holds a lock the UI
                     // needs while the message box is up.
-                    if (thrAccess != null)
-                        thrAccess.Suspend();
+                    if (thrConversion != null)
+                        thrConversion.Suspend();
 
                     strMsg = Properties.Resources.pleaseFinishProcess;
                     btn = MessageBoxButtons.OK;
 
                     MessageBox.Show(strMsg, strMessageBoxTitle, btn, MessageBoxIcon.Warning);
 
-                    if (thrAccess != null)
-                        thrAccess.Resume();
+                    if (thrConversion != null)
+                        thrConversion.Resume();
                     e.Cancel = true;
                     return;
                 }
@@ -604,7 +605,7 @@ namespace PSTConverterWizard
                     // allowed in Windows folder names. For example "03-14-2024 09-05-00".
                     string strTimeDate = dt.ToString("MM-dd-yyyy HH-mm-ss");
                     string strFileName = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                    strFileName += "\\" + strBootableFileOut + "_Backup_" + strTimeDate;
+                    strFileName += "\\" + strOutputFormat + "_Backup_" + strTimeDate;
                     textBox5.Text = strFileName;
                     strLogPath = textBox5.Text + "\\" + "ConversionReport.txt";
                     button3.Enabled = true;

@@ -57,7 +57,7 @@ namespace PSTConverterWizard.Tests
             using (MessageBoxes boxes = new MessageBoxes(new Form[0], "OK"))
             {
                 Get<Button>("btnConvert").PerformClick();
-                Assert.True(Pump(() => Get<Thread>("thrAccess") == null, 30000));
+                Assert.True(Pump(() => Get<Thread>("thrConversion") == null, 30000));
                 return boxes.Clicked.Count;
             }
         }
@@ -95,8 +95,8 @@ namespace PSTConverterWizard.Tests
 
         public void Dispose()
         {
-            // Closing would ask through Home_Closing and end the process on Yes.
-            typeof(Form).GetEvent("FormClosing").RemoveEventHandler(Form, Delegate.CreateDelegate(typeof(FormClosingEventHandler), Form, "Home_Closing"));
+            // Closing would ask through MainWindow_FormClosing and end the process on Yes.
+            typeof(Form).GetEvent("FormClosing").RemoveEventHandler(Form, Delegate.CreateDelegate(typeof(FormClosingEventHandler), Form, "MainWindow_FormClosing"));
             Form.Close();
             Form.Dispose();
         }

@@ -40,7 +40,7 @@ namespace PSTConverterWizard.Tests
                 window.Output(Window.NewFolder());
                 window.Get<Button>("btnConvert").PerformClick();
                 Window.Pump(() => false, 300);
-                Assert.NotNull(window.Get<Thread>("thrAccess"));
+                Assert.NotNull(window.Get<Thread>("thrConversion"));
 
                 using (MessageBoxes boxes = new MessageBoxes(new Form[0], "OK", "No"))
                 {
@@ -54,7 +54,7 @@ namespace PSTConverterWizard.Tests
                 File.WriteAllText(content, "From a@example.org Mon Jan  1 00:00:00 2024\n\nbody\n\n");
                 Process.Start("cp", "\"" + content + "\" \"" + mailbox + "\"");
                 using (new MessageBoxes(new Form[0], "OK"))
-                    Assert.True(Window.Pump(() => window.Get<Thread>("thrAccess") == null));
+                    Assert.True(Window.Pump(() => window.Get<Thread>("thrConversion") == null));
             }
         }
 
