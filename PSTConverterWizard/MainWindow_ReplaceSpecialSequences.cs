@@ -141,17 +141,17 @@ namespace PSTConverterWizard
                         text = text.Replace(A.StringDecoder.Decode(42743), A.StringDecoder.Decode(42762));
                         text = text.Replace(A.StringDecoder.Decode(42765), "");
                         // The sequence removed here is also used as a replacement value in the
-                        // else branch, at 129 and 159. Within one call that branch never runs
+                        // else branch, twice. Within one call that branch never runs
                         // after this one, so the two do not interact.
                         text = text.Replace(A.StringDecoder.Decode(42784), "");
-                        // This final step writes a value that the else branch also produces at
-                        // 201. Keep it last if later steps must not see its output.
+                        // This final step writes a value that the else branch also produces.
+                        // Keep it last if later steps must not see its output.
                         text = text.Replace(A.StringDecoder.Decode(5106), A.StringDecoder.Decode(25788));
                     }
                 }
                 else
                 {
-                    // The marker may occur anywhere, at index 0 too. Like 19, this search is
+                    // The marker may occur anywhere, at index 0 too. This search, too, is
                     // culture-sensitive and case-sensitive.
                     notFound = (text.IndexOf(A.StringDecoder.Decode(36687), 0) < 0);
                     if (!notFound)
@@ -189,8 +189,8 @@ namespace PSTConverterWizard
                         text = text.Replace(A.StringDecoder.Decode(43051), A.StringDecoder.Decode(42404));
                         text = text.Replace(A.StringDecoder.Decode(43062), A.StringDecoder.Decode(42420));
                         text = text.Replace(A.StringDecoder.Decode(43073), A.StringDecoder.Decode(42436));
-                        // The same search and replacement pair runs again at 227. That second pass
-                        // catches occurrences created by the steps between 156 and 227.
+                        // The same search and replacement pair runs again further down. That second
+                        // pass catches occurrences created by the steps in between.
                         text = text.Replace(A.StringDecoder.Decode(43084), A.StringDecoder.Decode(42452));
                         text = text.Replace(A.StringDecoder.Decode(43095), A.StringDecoder.Decode(42468));
                         text = text.Replace(A.StringDecoder.Decode(43106), A.StringDecoder.Decode(42484));
@@ -208,7 +208,7 @@ namespace PSTConverterWizard
                         text = text.Replace(A.StringDecoder.Decode(43238), A.StringDecoder.Decode(42676));
                         text = text.Replace(A.StringDecoder.Decode(43249), A.StringDecoder.Decode(42692));
                         text = text.Replace(A.StringDecoder.Decode(43260), A.StringDecoder.Decode(42740));
-                        // The long run of deletions from here to 196 is order-independent only if
+                        // The long run of deletions from here on is order-independent only if
                         // none of the deleted sequences contains another one. Otherwise, deleting
                         // the shorter one first can leave the longer one unmatched.
                         text = text.Replace(A.StringDecoder.Decode(43271), "");
@@ -246,13 +246,13 @@ namespace PSTConverterWizard
                         text = text.Replace(A.StringDecoder.Decode(43640), A.StringDecoder.Decode(43651));
                         text = text.Replace(A.StringDecoder.Decode(43654), A.StringDecoder.Decode(43665));
                         text = text.Replace(A.StringDecoder.Decode(43668), A.StringDecoder.Decode(43679));
-                        // This step writes the marker that gated this branch at 126. The branch
+                        // This step writes the marker that gated this branch. The branch
                         // never checks that marker again, so no loop results within one call.
                         text = text.Replace(A.StringDecoder.Decode(43682), A.StringDecoder.Decode(36687));
                         text = text.Replace(A.StringDecoder.Decode(43693), A.StringDecoder.Decode(39043));
                         text = text.Replace(A.StringDecoder.Decode(43704), A.StringDecoder.Decode(31926));
                         text = text.Replace(A.StringDecoder.Decode(43715), A.StringDecoder.Decode(36787));
-                        // This writes the marker that the first branch checks at 19. A later call
+                        // This writes the marker of the first branch's inner check. A later call
                         // on the returned text could then take a different path than this call
                         // did.
                         text = text.Replace(A.StringDecoder.Decode(43726), A.StringDecoder.Decode(41213));
@@ -261,8 +261,8 @@ namespace PSTConverterWizard
                         text = text.Replace(A.StringDecoder.Decode(43762), A.StringDecoder.Decode(43773));
                         text = text.Replace(A.StringDecoder.Decode(43776), A.StringDecoder.Decode(43787));
                         text = text.Replace(A.StringDecoder.Decode(43790), "");
-                        // The same pair runs again at 240. The repeat picks up occurrences
-                        // produced by the steps between 218 and 240, so keep it after them.
+                        // The same pair runs again as the last step. The repeat picks up occurrences
+                        // produced by the steps in between, so keep it after them.
                         text = text.Replace(A.StringDecoder.Decode(43801), A.StringDecoder.Decode(43812));
                         text = text.Replace(A.StringDecoder.Decode(43815), A.StringDecoder.Decode(43826));
                         text = text.Replace(A.StringDecoder.Decode(43829), A.StringDecoder.Decode(41751));
@@ -272,8 +272,8 @@ namespace PSTConverterWizard
                         text = text.Replace(A.StringDecoder.Decode(43882), A.StringDecoder.Decode(43893));
                         text = text.Replace(A.StringDecoder.Decode(43896), A.StringDecoder.Decode(43907));
                         text = text.Replace(A.StringDecoder.Decode(43910), A.StringDecoder.Decode(41943));
-                        // This duplicates 156 on purpose. Removing it would leave unconverted any
-                        // sequence that steps 157 to 226 created.
+                        // This repeats an earlier step on purpose. Removing it would leave unconverted
+                        // any sequence that the steps since then created.
                         text = text.Replace(A.StringDecoder.Decode(43084), A.StringDecoder.Decode(42452));
                         text = text.Replace(A.StringDecoder.Decode(43921), A.StringDecoder.Decode(43932));
                         text = text.Replace(A.StringDecoder.Decode(43935), A.StringDecoder.Decode(43946));
